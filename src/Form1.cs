@@ -23,7 +23,9 @@ namespace FontMaker01
         {
             // A fresh bitmap matching the picture box is made on every click, so earlier output is
             // not kept.
+            Image oldImage = PictureBox1.Image;
             PictureBox1.Image = new Bitmap(PictureBox1.ClientRectangle.Width, PictureBox1.ClientRectangle.Height);
+            oldImage?.Dispose();
             Graphics g = Graphics.FromImage(PictureBox1.Image);
             g.Clear(Color.Black);
 
@@ -37,6 +39,9 @@ namespace FontMaker01
             StringFormat sf = new StringFormat();
 
             renderFonts文字列全角(TextBox1.Text, ref y, fontSize, sf, fnt, g);
+            sf.Dispose();
+            fnt.Dispose();
+            g.Dispose();
 
             y += fontSize;
 
