@@ -62,25 +62,22 @@ namespace FontMaker01
             int b = xmax;
             c = fontsize;
 
+            for (x = 0; c >= 0 ? x <= b : x >= b; x = checked(x + c))
             {
-                var withBlock = g;
-                for (x = 0; c >= 0 ? x <= b : x >= b; x = checked(x + c))
+                string a = (Conversions.ToString(Strings.ChrW(iAsc)) ?? "");
+                SizeF o = g.MeasureString(a, fnt, 1000, sf);
+                // Centres the glyph in its fontsize-wide cell by offsetting from the cell's
+                // midpoint by half the measured width.
+                g.DrawString(a, fnt, Brushes.White, (float)(x + fontsize / 2d - o.Width / 2f), y);
+                if (b全角)
                 {
-                    string a = (Conversions.ToString(Strings.ChrW(iAsc)) ?? "");
-                    SizeF o = withBlock.MeasureString(a, fnt, 1000, sf);
-                    // Centres the glyph in its fontsize-wide cell by offsetting from the cell's
-                    // midpoint by half the measured width.
-                    withBlock.DrawString(a, fnt, Brushes.White, (float)(x + fontsize / 2d - o.Width / 2f), y);
-                    if (b全角)
-                    {
-                        // Wide characters advance the code by 2 instead of 1, so every other code
-                        // point is skipped.
-                        iAsc = checked(iAsc + 2);
-                    }
-                    else
-                    {
-                        iAsc = checked(iAsc + 1);
-                    }
+                    // Wide characters advance the code by 2 instead of 1, so every other code
+                    // point is skipped.
+                    iAsc = checked(iAsc + 2);
+                }
+                else
+                {
+                    iAsc = checked(iAsc + 1);
                 }
             }
         }
@@ -90,16 +87,15 @@ namespace FontMaker01
     /// </summary>
         private void renderFonts文字列全角(string strArr, ref int y, int fontsize, StringFormat sf, Font fnt, Graphics g)
         {
-            var withBlock = g;
             int x = 0;
-            withBlock.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.Default;
+            g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.Default;
             var length0 = strArr.Length;
             // Strings.Mid is 1-based, so the index runs from 1 to the length inclusive.
             for (int i2 = 1, loopTo = length0; i2 <= loopTo; i2++)
             {
                 string a = Strings.Mid(strArr, i2, 1);
-                SizeF o = withBlock.MeasureString(a, fnt, 1000, sf);
-                withBlock.DrawString(a, fnt, Brushes.White, (float)(x + fontsize / 2d - o.Width / 2f), y);
+                SizeF o = g.MeasureString(a, fnt, 1000, sf);
+                g.DrawString(a, fnt, Brushes.White, (float)(x + fontsize / 2d - o.Width / 2f), y);
                 x += fontsize;
 
                 // Wraps when the next cell would not fit entirely, so no glyph is drawn past the
