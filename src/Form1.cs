@@ -58,11 +58,7 @@ namespace FontMaker01
 
         private void renderFonts(int iAsc, int x, int xmax, int y, int fontsize, StringFormat sf, Font fnt, Graphics g, bool b全角)
         {
-            int c;
-            int b = xmax;
-            c = fontsize;
-
-            for (x = 0; c >= 0 ? x <= b : x >= b; x = checked(x + c))
+            for (x = 0; fontsize >= 0 ? x <= xmax : x >= xmax; x = checked(x + fontsize))
             {
                 string a = (Conversions.ToString(Strings.ChrW(iAsc)) ?? "");
                 SizeF o = g.MeasureString(a, fnt, 1000, sf);
@@ -89,9 +85,8 @@ namespace FontMaker01
         {
             int x = 0;
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.Default;
-            var length0 = strArr.Length;
             // Strings.Mid is 1-based, so the index runs from 1 to the length inclusive.
-            for (int i2 = 1, loopTo = length0; i2 <= loopTo; i2++)
+            for (int i2 = 1; i2 <= strArr.Length; i2++)
             {
                 string a = Strings.Mid(strArr, i2, 1);
                 SizeF o = g.MeasureString(a, fnt, 1000, sf);
