@@ -33,9 +33,9 @@ namespace FontMaker01
 
             // The font is three points smaller than the 12-pixel cell so glyphs leave a gap
             // between neighbours.
-            System.Drawing.Font fnt = new Font("ノスタルドット（M+）", fontSize - 3);
+            Font fnt = new Font("ノスタルドット（M+）", fontSize - 3);
 
-            int y = 000;
+            int y = 0;
             StringFormat sf = new StringFormat();
 
             renderFonts文字列全角(TextBox1.Text, ref y, fontSize, sf, fnt, g);
@@ -45,7 +45,7 @@ namespace FontMaker01
 
             y += fontSize;
 
-            PictureBox1.Image.Save("font.png", System.Drawing.Imaging.ImageFormat.Png);
+            PictureBox1.Image.Save("font.png", ImageFormat.Png);
 
             // Shift_JIS is only available after the code-page provider is registered. Registering
             // again on each click is harmless.
@@ -60,7 +60,7 @@ namespace FontMaker01
         {
             for (x = 0; fontsize >= 0 ? x <= xmax : x >= xmax; x = checked(x + fontsize))
             {
-                string a = (Conversions.ToString(Strings.ChrW(iAsc)) ?? "");
+                string a = Conversions.ToString(Strings.ChrW(iAsc));
                 SizeF o = g.MeasureString(a, fnt, 1000, sf);
                 // Centres the glyph in its fontsize-wide cell by offsetting from the cell's
                 // midpoint by half the measured width.
