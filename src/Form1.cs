@@ -81,14 +81,14 @@ namespace FontMaker01
         /// <summary>
     /// 複数文字列を描いていく。
     /// </summary>
-        private void renderFonts文字列全角(string strArr, ref int y, int fontsize, StringFormat sf, Font fnt, Graphics g)
+        private void renderFonts文字列全角(string text, ref int y, int fontsize, StringFormat sf, Font fnt, Graphics g)
         {
             int x = 0;
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.Default;
             // Strings.Mid is 1-based, so the index runs from 1 to the length inclusive.
-            for (int i2 = 1; i2 <= strArr.Length; i2++)
+            for (int i2 = 1; i2 <= text.Length; i2++)
             {
-                string a = Strings.Mid(strArr, i2, 1);
+                string a = Strings.Mid(text, i2, 1);
                 SizeF o = g.MeasureString(a, fnt, 1000, sf);
                 g.DrawString(a, fnt, Brushes.White, (float)(x + fontsize / 2d - o.Width / 2f), y);
                 x += fontsize;
